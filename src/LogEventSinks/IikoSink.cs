@@ -22,21 +22,20 @@ namespace Plugin.Extension.LogEventSinks
             // Errors with an exception keep it, so the host log records the exception with the
             // message.
             if (
-                logEvent.Level == LogEventLevel.Error &&
+                logEvent.Level >= LogEventLevel.Error &&
                 logEvent.Exception != null
             )
             {
                 Resto.Front.Api.PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 Resto.Front.Api.PluginContext.Log.Error(message);
                 return;
             }
 
-            // Verbose, Debug, Warning and Fatal all fall through to Warn, so a Fatal event is
-            // logged as a warning, not an error.
+            // Verbose, Debug and Warning fall through to Warn; Fatal is logged as an Error above.
             if (logEvent.Level == LogEventLevel.Information)
             {
                 Resto.Front.Api.PluginContext.Log.Info(message);
